@@ -2,6 +2,8 @@ using UnityEngine;
 
 namespace Assets.Source.Game.Components
 {
+    public delegate void onDisableTrigger(GameObject car);
+
     [RequireComponent(typeof(BoxCollider))]
     public class DisableTrigger : MonoBehaviour
     {

@@ -2,6 +2,8 @@ using UnityEngine;
 
 namespace Assets.Source.Game.Components
 {
+    public delegate void onEnableTrigger();
+
     [RequireComponent(typeof(BoxCollider))]
     public class EnableTrigger : MonoBehaviour
     {
